@@ -128,6 +128,8 @@ namespace ImageProcessBox
                         pt0.X -= pt2.X; pt1.X -= pt2.X; pt2.X = 0;
                     }
                     destinationPoints = new PointF[] { pt0, pt1, pt2 };
+                    // The points already hold the stretch, so the drawing is not stretched again.
+                    mx.Reset();
                 }
 
 

@@ -15,7 +15,7 @@ namespace MaskMe.Classes
         private Point pCursorLastCoordinate = new Point(0, 0);
         private ControlStates controlState;
         private ImageProcessBox.ControlPins pins = new ImageProcessBox.ControlPins();
-        private ImageProcessBox.PinPosition resizingPos = ImageProcessBox.PinPosition.None;
+        private ImageProcessBox.PinPosition resizingPos = ImageProcessBox.PinPosition.Nothing;
         private System.Windows.Forms.Control _Ctrl;
         private System.Windows.Forms.ScrollableControl _Contain;
 
@@ -60,8 +60,8 @@ namespace MaskMe.Classes
                 ImageProcessBox.PinPosition hitPos = pins.HitTest(e.Location);
                 // A press away from every pin starts a move, the rotation pin starts a rotation,
                 // and any other pin starts a resize from that pin.
-                if (hitPos == ImageProcessBox.PinPosition.None) controlState = ControlStates.IsMoving;
-                else if (hitPos == ImageProcessBox.PinPosition.Rotation) controlState = ControlStates.IsRotating;
+                if (hitPos == ImageProcessBox.PinPosition.Nothing) controlState = ControlStates.IsMoving;
+                else if (hitPos == ImageProcessBox.PinPosition.Middle) controlState = ControlStates.IsRotating;
                 else
                 {
                     controlState = ControlStates.IsResizing;
@@ -118,7 +118,7 @@ namespace MaskMe.Classes
                         int oldRight = Ctrl.Right;
                         switch (resizingPos)
                         {
-                            case ImageProcessBox.PinPosition.None:
+                            case ImageProcessBox.PinPosition.Nothing:
                                 break;
                             // Top and left edges move with the cursor while the size shrinks by
                             // the same amount, so the bottom-right corner stays where it was at
@@ -145,7 +145,7 @@ namespace MaskMe.Classes
                                 Ctrl.Left = pCtrlLastCoordinate.X + pCursorOffset.X;
                                 Ctrl.Width = oldRight - Ctrl.Left;
                                 break;
-                            case ImageProcessBox.PinPosition.Rotation:
+                            case ImageProcessBox.PinPosition.Middle:
                                 break;
                             case ImageProcessBox.PinPosition.Right:
                                 Ctrl.Width = e.X;
