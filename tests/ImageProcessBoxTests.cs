@@ -19,18 +19,27 @@ public class ImageProcessBoxTests
     }
 
     [Fact]
-    public void RotateNinetyDegreesTurnsTheBoundingBox()
+    public void RotateNinetyDegreesTurnsTheBoundingBoxAndTheResultStretches()
     {
         ImageProcessBox.ImageProcessBox box = LoadedBox(100, 50);
         Helpers.Answer<FlipRotateOption>(d => { d.rotateRadioButton.Checked = true; d.angleNumericUpDown.Value = 90; d.okButton.PerformClick(); });
         ClickMenu(box, "Flip/Rotate...");
         Assert.Equal(new Size(50, 100), box.Image.Size);
+
+        Helpers.Answer<StretchSkewOption>(d => { d.stretchVerticalNumericUpDown.Value = 200; d.okButton.PerformClick(); });
+        ClickMenu(box, "Stretch/Skew...");
+        Assert.Equal(new Size(50, 200), box.Image.Size);
     }
 
     [Fact]
     public void FlipHorizontalSwapsSidesAndRevertRestoresThem()
     {
         ImageProcessBox.ImageProcessBox box = LoadedBox(100, 50);
+        // A picture that has been shown is drawn once before it is flipped.
+        using (Graphics g = Graphics.FromImage(new Bitmap(1, 1)))
+        {
+            g.DrawImage(box.Image, 0, 0);
+        }
         Helpers.Answer<FlipRotateOption>(d => { d.flipHorizontalRadioButton.Checked = true; d.okButton.PerformClick(); });
         ClickMenu(box, "Flip/Rotate...");
         Helpers.AssertColour(Color.Blue, ((Bitmap)box.Image).GetPixel(10, 25));

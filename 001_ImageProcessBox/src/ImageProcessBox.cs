@@ -161,6 +161,9 @@ namespace ImageProcessBox
             FlipRotateOption d = new FlipRotateOption();
             if (DialogResult.OK == d.ShowDialog())
             {
+                // Under Mono, RotateFlip leaves a bitmap that has already been drawn as it was, so
+                // a fresh copy is flipped.
+                Image = (Image)Image.Clone();
                 // Only one option is applied per dialog, in this priority.
                 if (d.FlipHorizontal)
                 {
@@ -186,6 +189,8 @@ namespace ImageProcessBox
                     float southh = (y0 + x);
 
                     Bitmap bmp = new Bitmap((int)Math.Abs(west), (int)Math.Abs(southh));
+                    // As for a stretch, the DPI is matched so that the source is not rescaled.
+                    bmp.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
                     using (Graphics g = Graphics.FromImage(bmp))
                     {
                         float w2 = Image.Width / 2.0f;
