@@ -59,9 +59,22 @@ namespace MaskMe.Classes
             return result;
         }
 
+        /// <summary>
+        /// Writes the current version to OrigenFileName; returns false on any failure.
+        /// </summary>
         public bool Save()
         {
-            return true;
+            bool result = false;
+            try
+            {
+                File.Copy(CurFileName, OrigenFileName, true);
+                IsDirty = false;
+                result = true;
+            }
+            catch (Exception)
+            {
+            }
+            return result;
         }
         internal void Clear()
         {
