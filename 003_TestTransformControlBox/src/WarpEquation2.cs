@@ -121,8 +121,16 @@ namespace TestTransformControlBox
                 }
             }
 
-            // Solves the x equation for the second parameter once y is known.
-            _x = (point.X - k[0] - k[1] * y) / (k[2] + k[3] * y);
+            // Solves the x equation for the second parameter once y is known; where it has no
+            // term in _x (an upright 0-to-1 edge), the y equation is solved instead.
+            if (k[2] + k[3] * y != 0)
+            {
+                _x = (point.X - k[0] - k[1] * y) / (k[2] + k[3] * y);
+            }
+            else
+            {
+                _x = (point.Y - k[4] - k[5] * y) / (k[6] + k[7] * y);
+            }
 
 
             // The y parameter scales along the 0-to-3 edge and maps to image width; _x maps to
