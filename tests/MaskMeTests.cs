@@ -85,9 +85,15 @@ public class MaskMeTests
 
         // The bottom-right pin resizes, never under MinMasqueWidth.
         Mouse(mask, "Down", MouseButtons.Left, 96, 56);
+        Cursor.Position = new Point(100, 100);
         Mouse(mask, "Move", MouseButtons.Left, 10, 10);
         Mouse(mask, "Up", MouseButtons.Left, 10, 10);
         int min = Settings.Default.MinMasqueWidth;
+        Assert.Equal(new Rectangle(30, 10, min, min), mask.Bounds);
+
+        // A plain click after the resize leaves the mask where it is.
+        Mouse(mask, "Down", MouseButtons.Left, 10, 12);
+        Mouse(mask, "Up", MouseButtons.Left, 10, 12);
         Assert.Equal(new Rectangle(30, 10, min, min), mask.Bounds);
     }
 

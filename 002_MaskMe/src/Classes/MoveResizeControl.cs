@@ -74,6 +74,9 @@ namespace MaskMe.Classes
                 pCursorLastCoordinate.X = Cursor.Position.X;
                 pCursorLastCoordinate.Y = Cursor.Position.Y;
                 pCtrlLastSize = Ctrl.Size;
+                // A resize leaves its offset behind, so every press starts from none.
+                pCursorOffset.X = 0;
+                pCursorOffset.Y = 0;
             }
         }
 
