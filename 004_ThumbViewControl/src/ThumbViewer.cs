@@ -34,18 +34,16 @@ namespace ThumbViewControl
             InitializeComponent();
             webBrowser1.WebBrowserShortcutsEnabled = false;
             webBrowser1.IsWebBrowserContextMenuEnabled = false;
-            webBrowser1.Document.Click +=
-             new HtmlElementEventHandler(Document_Click);
             ThumbWidth = 64;
             ThumbHeight = 64;
         }
 
         private void Document_Click(object sender, HtmlElementEventArgs e)
         {
-            // Assumes the active element is the cell or link wrapping the img, so FirstChild is
-            // the img whose src holds the file path.
-            HtmlElement target = ((HtmlDocument)sender).ActiveElement;
-            string linkText = target.FirstChild.GetAttribute("src");
+            // The element under the mouse is the img whose src holds the file path; the active
+            // element would be the body, as an img takes no focus.
+            HtmlElement target = ((HtmlDocument)sender).GetElementFromPoint(e.ClientMousePosition);
+            string linkText = target.GetAttribute("src");
             EventHandler handler = OnImageSelect;
             if (handler != null)
                 handler(linkText, EventArgs.Empty);
@@ -56,6 +54,10 @@ namespace ThumbViewControl
             if (string.IsNullOrEmpty(Folder))
                 return;
             webBrowser1.Document.OpenNew(false);
+            // The browser has no document yet when the control is created, so the click handler
+            // is attached here, once, to the document that is written.
+            webBrowser1.Document.Click -= new HtmlElementEventHandler(Document_Click);
+            webBrowser1.Document.Click += new HtmlElementEventHandler(Document_Click);
             StringBuilder sb = new StringBuilder();
             // Files that fail to load as images throw and are skipped silently, so non-image files
             // leave no cell.
