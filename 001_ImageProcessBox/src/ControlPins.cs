@@ -24,7 +24,7 @@ namespace ImageProcessBox
 
             for (var i = 0; i < 9; i++)
             {
-                pins.Add(new Rectangle());
+                rotatedPins.Add(new Rectangle());
             }
 
             this.Radius = 2;
