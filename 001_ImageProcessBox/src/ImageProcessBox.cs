@@ -43,7 +43,10 @@ namespace ImageProcessBox
                 {
                     url = url.Remove(0, 8);
                 }
+                // The previous picture is released only once the new one has loaded.
+                Bitmap previous = oriange;
                 oriange = new Bitmap(url);
+                if (previous != null) previous.Dispose();
                 if (oriange != null)
                 {
                     this.Image = (Image)oriange.Clone();
@@ -63,6 +66,7 @@ namespace ImageProcessBox
 
         public void Clear()
         {
+            if (oriange != null) oriange.Dispose();
             oriange = null;
             this.Image = null;
         }
@@ -149,6 +153,8 @@ namespace ImageProcessBox
                     {
                         g.DrawImage(Image, new PointF());
                     }
+                    // The picture drawn from is replaced, so it is released.
+                    Image.Dispose();
                     Image = bmp;
                     g.ResetTransform();
                 }
@@ -162,8 +168,11 @@ namespace ImageProcessBox
             if (DialogResult.OK == d.ShowDialog())
             {
                 // Under Mono, RotateFlip leaves a bitmap that has already been drawn as it was, so
-                // a fresh copy is flipped.
-                Image = (Image)Image.Clone();
+                // a fresh copy is flipped, and the shown one is released.
+                using (Image shown = Image)
+                {
+                    Image = (Image)shown.Clone();
+                }
                 // Only one option is applied per dialog, in this priority.
                 if (d.FlipHorizontal)
                 {
@@ -204,6 +213,7 @@ namespace ImageProcessBox
                         g.Transform = mx;
                         g.DrawImage(Image, new PointF());
 
+                        Image.Dispose();
                         Image = bmp;
                         g.ResetTransform();
 

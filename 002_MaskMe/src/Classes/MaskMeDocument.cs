@@ -40,7 +40,10 @@ namespace MaskMe.Classes
                     {
                         //重新进行缩放
                         double zoomRatio = Math.Sqrt((double)Settings.Default.MaxResolution / tempImage.Width / tempImage.Height);
-                        tempImage.GetThumbnailImage((int)(tempImage.Width * zoomRatio), (int)(tempImage.Height * zoomRatio), null, IntPtr.Zero).Save(tempFileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        using (Image thumbnail = tempImage.GetThumbnailImage((int)(tempImage.Width * zoomRatio), (int)(tempImage.Height * zoomRatio), null, IntPtr.Zero))
+                        {
+                            thumbnail.Save(tempFileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        }
                     }
                     else
                     {
