@@ -194,10 +194,10 @@ namespace ImageProcessBox
 
                     // For angles from 0° to 90°, these are the width and height of the rotated
                     // bounding box. A 90° turn of a 100x50 image gives 50x100.
-                    float west = (y + x0);
-                    float southh = (y0 + x);
+                    float neww = (y + x0);
+                    float newh = (y0 + x);
 
-                    Bitmap bmp = new Bitmap((int)Math.Abs(west), (int)Math.Abs(southh));
+                    Bitmap bmp = new Bitmap((int)Math.Abs(neww), (int)Math.Abs(newh));
                     // As for a stretch, the DPI is matched so that the source is not rescaled.
                     bmp.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
                     using (Graphics g = Graphics.FromImage(bmp))
@@ -208,7 +208,7 @@ namespace ImageProcessBox
                         // The matrix prepends each operation. Points are rotated about the image
                         // center first, then moved so that center lands at the center of the new
                         // bitmap.
-                        mx.Translate((west - w) / 2, (southh - h) / 2);
+                        mx.Translate((neww - w) / 2, (newh - h) / 2);
                         mx.RotateAt(d.Angle, new PointF(w2, h2));
                         g.Transform = mx;
                         g.DrawImage(Image, new PointF());
