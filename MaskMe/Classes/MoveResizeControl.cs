@@ -88,7 +88,7 @@ namespace MaskMe.Classes
         private void MouseMove(object sender, MouseEventArgs e)
         {
             if (Contain == null) return;
-            Point delta;
+            Point cursorPosition;
 
             pins.ControlRect = Ctrl.ClientRectangle;
             // The cursor is updated on every move, even with no button down, so hovering over a
@@ -105,16 +105,16 @@ namespace MaskMe.Classes
                         // Offsets are measured in screen coordinates from the position saved on
                         // mouse down, so moving the control under the cursor does not feed back
                         // into the next delta.
-                        delta = new Point(Cursor.Position.X, Cursor.Position.Y);
-                        pCursorOffset.X = delta.X - pCursorLastCoordinate.X;
-                        pCursorOffset.Y = delta.Y - pCursorLastCoordinate.Y;
+                        cursorPosition = Cursor.Position;
+                        pCursorOffset.X = cursorPosition.X - pCursorLastCoordinate.X;
+                        pCursorOffset.Y = cursorPosition.Y - pCursorLastCoordinate.Y;
                         Ctrl.Left = pCtrlLastCoordinate.X + pCursorOffset.X;
                         Ctrl.Top = pCtrlLastCoordinate.Y + pCursorOffset.Y;
                         break;
                     case ControlStates.IsResizing:
-                        delta = new Point(Cursor.Position.X, Cursor.Position.Y);
-                        pCursorOffset.X = delta.X - pCursorLastCoordinate.X;
-                        pCursorOffset.Y = delta.Y - pCursorLastCoordinate.Y;
+                        cursorPosition = Cursor.Position;
+                        pCursorOffset.X = cursorPosition.X - pCursorLastCoordinate.X;
+                        pCursorOffset.Y = cursorPosition.Y - pCursorLastCoordinate.Y;
                         // Captured before any change so the Left handle can keep the right edge
                         // fixed: Left=100, Width=50 gives Right=150; dragging 20 left sets Left=80
                         // and Width=70.
@@ -236,9 +236,6 @@ namespace MaskMe.Classes
 
                         e.Graphics.DrawEllipse(p, RotationOrigine);
                         e.Graphics.DrawLine(p, RectCenter, RotationPointer);
-                        using (Pen p2 = new Pen(Color.Green, 1))
-                        {
-                        }
                     }
                     else
                     {
