@@ -135,10 +135,7 @@ namespace TestTransformControlBox
 
             // The y parameter scales along the 0-to-3 edge and maps to image width; _x maps to
             // height.
-            double x1 = w * y;
-            double newY = h * _x;
-
-            return new PointF((float)x1, (float)newY);
+            return new PointF((float)(w * y), (float)(h * _x));
         }
     }
 }
