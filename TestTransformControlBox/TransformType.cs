@@ -1,7 +1,3 @@
-using System.Drawing.Drawing2D;
-
-using TestTransformControlBox;
-
 namespace TestTransformControlBox
 {
     /// <summary>
